@@ -21,6 +21,45 @@ namespace Ixledor.ServiceComms.IxledorNOWServiceClient {
         Removed = 3,
     }
     
+    [GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [DataContractAttribute(Name="SharingType", Namespace="http://schemas.datacontract.org/2004/07/Ixledor.Daemon")]
+    public enum SharingType : int {
+        [EnumMemberAttribute()]
+        ACCESSPOINT = 0,
+        [EnumMemberAttribute()]
+        ADHOC = 1,
+    }
+    
+    [GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.FlagsAttribute()]
+    [DataContractAttribute(Name="ClientAccessRights", Namespace="http://schemas.datacontract.org/2004/07/Ixledor.Daemon")]
+    public enum ClientAccessRights : int {
+        [EnumMemberAttribute()]
+        NONE = 0,
+        [EnumMemberAttribute()]
+        INTERNET = 1,
+        [EnumMemberAttribute()]
+        LOCAL = 2,
+    }
+    
+    [GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [DataContractAttribute(Name="IxledorState", Namespace="http://schemas.datacontract.org/2004/07/Ixledor.Daemon")]
+    public enum IxledorState : int {
+        [EnumMemberAttribute()]
+        STOPPED = 0,
+        [EnumMemberAttribute()]
+        RUNNING = 1,
+    }
+    
+    [GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [DataContractAttribute(Name="SharingStatus", Namespace="http://schemas.datacontract.org/2004/07/Ixledor.Daemon")]
+    public enum SharingStatus : int {
+        [EnumMemberAttribute()]
+        NOTSHARING = 0,
+        [EnumMemberAttribute()]
+        SHARING = 1,
+    }
+    
     [GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
     [ServiceContractAttribute(ConfigurationName="IxledorNOWServiceClient.IxledorWCF")]
     public interface IxledorWCF {

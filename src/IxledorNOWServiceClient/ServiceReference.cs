@@ -213,4 +213,224 @@ namespace Ixledor.ServiceComms.IxledorNOWServiceClient {
             }
         }
     }
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="Errors", Namespace="http://schemas.datacontract.org/2004/07/Ixledor.Daemon", ItemName="string")]
+    [System.SerializableAttribute()]
+    public class Errors : System.Collections.Generic.List<string> {
+    }
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="HotspotSettings", Namespace="http://schemas.datacontract.org/2004/07/Ixledor.Daemon")]
+    [System.SerializableAttribute()]
+    public class HotspotSettings : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private SharingMode modeField;
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string passwordField;
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string ssidField;
+        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedField;
+        [System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public SharingMode mode {
+            get {
+                return this.modeField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.modeField, value) != true)) {
+                    this.modeField = value;
+                    this.RaisePropertyChanged("mode");
+                }
+            }
+        }
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string password {
+            get {
+                return this.passwordField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.passwordField, value) != true)) {
+                    this.passwordField = value;
+                    this.RaisePropertyChanged("password");
+                }
+            }
+        }
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string ssid {
+            get {
+                return this.ssidField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ssidField, value) != true)) {
+                    this.ssidField = value;
+                    this.RaisePropertyChanged("ssid");
+                }
+            }
+        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            add {
+                this.PropertyChangedField = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(this.PropertyChangedField, value)));
+            }
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            remove {
+                this.PropertyChangedField = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(this.PropertyChangedField, value)));
+            }
+        }
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedField;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="IxledorInfo", Namespace="http://schemas.datacontract.org/2004/07/Ixledor.Daemon")]
+    [System.SerializableAttribute()]
+    public class IxledorInfo : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private InterfaceData[] interfacesField;
+        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedField;
+        [System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public InterfaceData[] interfaces {
+            get {
+                return this.interfacesField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.interfacesField, value) != true)) {
+                    this.interfacesField = value;
+                    this.RaisePropertyChanged("interfaces");
+                }
+            }
+        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            add {
+                this.PropertyChangedField = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(this.PropertyChangedField, value)));
+            }
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            remove {
+                this.PropertyChangedField = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(this.PropertyChangedField, value)));
+            }
+        }
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedField;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="IxledorNOWClientData", Namespace="http://schemas.datacontract.org/2004/07/Ixledor.Daemon")]
+    [System.SerializableAttribute()]
+    public class IxledorNOWClientData : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private ClientAccessRights accessField;
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string macField;
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string nameField;
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private ClientState stateField;
+        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedField;
+        [System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public ClientAccessRights access {
+            get {
+                return this.accessField;
+            }
+            set {
+                if ((this.accessField.Equals(value) != true)) {
+                    this.accessField = value;
+                    this.RaisePropertyChanged("access");
+                }
+            }
+        }
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string mac {
+            get {
+                return this.macField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.macField, value) != true)) {
+                    this.macField = value;
+                    this.RaisePropertyChanged("mac");
+                }
+            }
+        }
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.nameField, value) != true)) {
+                    this.nameField = value;
+                    this.RaisePropertyChanged("name");
+                }
+            }
+        }
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public ClientState state {
+            get {
+                return this.stateField;
+            }
+            set {
+                if ((this.stateField.Equals(value) != true)) {
+                    this.stateField = value;
+                    this.RaisePropertyChanged("state");
+                }
+            }
+        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            add {
+                this.PropertyChangedField = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(this.PropertyChangedField, value)));
+            }
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            remove {
+                this.PropertyChangedField = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(this.PropertyChangedField, value)));
+            }
+        }
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedField;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
 }
