@@ -1,5 +1,9 @@
 namespace Example {
     using System;
+    using System.Configuration;
+    using CookComputing.XmlRpc;
+    using Ixledor.NAT.Tables;
+    using Ixledor.ServiceComms;
     using Ixledor.ServiceComms.IxledorNOWServiceClient;
 
     /// <summary>What a user interface does: start a hotspot, show the daemon's state, stop it.</summary>
@@ -19,8 +23,29 @@ namespace Example {
             foreach (var config in new[] { client.GetNATConfigUpstream(), client.GetNATConfigDownstream() }) {
                 Console.WriteLine("NAT " + config.Guid + " " + config.Address + "/" + config.Netmask);
             }
+            var stats = Proxy<INatStatsInterfaces>();
+            string upstream = client.GetNATConfigUpstream().Guid;
+            Console.WriteLine("Upstream in " + stats.GetUtilizationIn(upstream) + " out " + stats.GetUtilizationOut(upstream)
+                + " max in " + stats.GetMaxThroughputIn(upstream) + " max out " + stats.GetMaxThroughputOut(upstream));
+            var tables = Proxy<INatTables>();
+            Print("tcp", tables.GetNATTableTcp());
+            Print("udp", tables.GetNATTableUdp());
+            Print("icmp", tables.GetNATTableIcmp());
             Console.WriteLine("Stop: " + client.Stop().res);
             client.Close();
+        }
+
+        private static T Proxy<T>() {
+            var proxy = XmlRpcProxyGen.Create<T>();
+            ((IXmlRpcProxy)proxy).Url = ConfigurationManager.AppSettings["XmlRpcUrl"];
+            return proxy;
+        }
+
+        private static void Print(string protocol, NatTableEntry[] table) {
+            foreach (var e in table) {
+                Console.WriteLine(protocol + " " + e.internalAddress + ":" + e.internalPort + " via " + e.externalPort
+                    + " to " + e.remoteAddress + ":" + e.remotePort);
+            }
         }
     }
 }

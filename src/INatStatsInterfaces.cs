@@ -1,20 +1,20 @@
 namespace Ixledor.ServiceComms {
     /// <summary>
-    /// Each method takes an interface guid and returns an unsigned 64-bit count, though XML-RPC has
-    /// no native integer type that wide.
+    /// Each method takes an interface guid and returns a signed 64-bit count, which XML-RPC carries
+    /// as i8.
     /// </summary>
     public interface INatStatsInterfaces {
         
         [CookComputing.XmlRpc.XmlRpcMethodAttribute("nat.stats.interface.GetUtilizationIn")]
-        ulong GetUtilizationIn(string guid);
+        long GetUtilizationIn(string guid);
         
         [CookComputing.XmlRpc.XmlRpcMethodAttribute("nat.stats.interface.GetUtilizationOut")]
-        ulong GetUtilizationOut(string guid);
+        long GetUtilizationOut(string guid);
         
         [CookComputing.XmlRpc.XmlRpcMethodAttribute("nat.stats.interface.GetMaxThroughputIn")]
-        ulong GetMaxThroughputIn(string guid);
+        long GetMaxThroughputIn(string guid);
         
         [CookComputing.XmlRpc.XmlRpcMethodAttribute("nat.stats.interface.GetMaxThroughputOut")]
-        ulong GetMaxThroughputOut(string guid);
+        long GetMaxThroughputOut(string guid);
     }
 }

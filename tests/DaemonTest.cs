@@ -1,3 +1,6 @@
+// Mono's ServiceHost fails now and then when two open at once.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Tests {
     using System;
     using System.IO;
@@ -11,7 +14,7 @@ namespace Tests {
     public abstract class DaemonTest : IDisposable {
         protected static readonly string[] Machine = {
             "# the test's own machine",
-            "interface {up} eth0 ethernet 10.1.2.3 255.255.0.0 1500 2500 100000 200000",
+            "interface {up} eth0 ethernet 10.1.2.3 255.255.0.0 6000000000 2500 100000 200000",
             "interface {down} wlan0 wireless 192.168.77.1 255.255.255.0 300 400 54000 48000",
             "network Cafe latte-please WPA2",
             "network Attic oldkey WEP",
@@ -21,11 +24,15 @@ namespace Tests {
             "icmp 192.168.77.10 0 40003 203.0.113.9 0",
         };
         private readonly ServiceHost host;
+        private readonly HttpListener xmlRpc;
         protected readonly IxledorWCFClient Client;
+        protected readonly string XmlRpcUrl = "http://localhost:" + FreePort() + "/RPC2/";
 
         protected DaemonTest() {
             string url = "http://localhost:" + FreePort() + "/IxledorWCF";
-            host = new IxledorDaemon.Daemon(Machine).Host(url);
+            var daemon = new IxledorDaemon.Daemon(Machine);
+            host = daemon.Host(url);
+            xmlRpc = IxledorDaemon.NatEndpoint.Serve(daemon, XmlRpcUrl);
             Client = new IxledorWCFClient(new BasicHttpBinding(), new EndpointAddress(url));
         }
 
@@ -47,6 +54,7 @@ namespace Tests {
         public void Dispose() {
             Client.Close();
             host.Close();
+            xmlRpc.Close();
         }
     }
 }
