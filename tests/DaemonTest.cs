@@ -36,7 +36,7 @@ namespace Tests {
             Client = new IxledorWCFClient(new BasicHttpBinding(), new EndpointAddress(url));
         }
 
-        protected static int FreePort() {
+        private static int FreePort() {
             var listener = new TcpListener(IPAddress.Loopback, 0);
             listener.Start();
             int port = ((IPEndPoint)listener.LocalEndpoint).Port;
