@@ -1,6 +1,7 @@
 // Stand-in for XML-RPC.NET (CookComputing.XmlRpc), which no registry here serves: a client proxy
 // for an interface whose methods carry XmlRpcMethodAttribute, written from this project's callers.
-// Parameters go as strings; answers are read as i4 or int, i8, string, array and struct.
+// Parameters go as strings; answers are read as i4 or int (int), i8 (long), string, array and struct,
+// and reading a scalar into any other type throws.
 namespace CookComputing.XmlRpc {
     using System;
     using System.Globalization;
@@ -100,6 +101,10 @@ namespace CookComputing.XmlRpc {
                         }
                         return instance;
                     default:
+                        var scalar = typed.Name.LocalName == "i8" ? typeof(long) : typed.Name.LocalName == "string" ? typeof(string) : typeof(int);
+                        if (type != scalar) {
+                            throw new InvalidCastException("XML-RPC's " + typed.Name.LocalName + " does not map to " + type);
+                        }
                         return Convert.ChangeType(typed.Value, type, CultureInfo.InvariantCulture);
                 }
             }
