@@ -9,7 +9,7 @@ namespace Tests {
     using Xunit;
     using InterfaceType = Ixledor.NAT.Interfaces.InterfaceType;
 
-    public class WcfJobsTests : DaemonTest {
+    public class IxledorWCFClientTests : DaemonTest {
         private static HotspotSettings Hotspot(string ssid) {
             return new HotspotSettings { ssid = ssid, password = "pw-123456",
                 mode = new SharingMode { mode = SharingType.ACCESSPOINT, enc = EncryptionMethod.WPA2 } };

@@ -5,7 +5,7 @@ namespace Tests {
     using Ixledor.ServiceComms;
     using Xunit;
 
-    public class XmlRpcJobsTests : DaemonTest {
+    public class NatXmlRpcProxyTests : DaemonTest {
         private T Proxy<T>() {
             var proxy = XmlRpcProxyGen.Create<T>();
             ((IXmlRpcProxy)proxy).Url = XmlRpcUrl;
